@@ -30,4 +30,11 @@ namespace SELRODEX.Data.Mapping.ClientData
         VeryCongested = 3,
         ExtremelyCongested = 4
     }
+
+    /// <summary>
+    /// The kind of a turn in RouteManeuver.Type.
+    /// </summary>
+    public enum RouteManeuverType
+    {
+    }
 }

@@ -13,6 +13,12 @@ namespace SELRODEX.Mapping.Mapbox.Responses
         public string text { get; set; }
     }
 
+    public class Feature
+    {
+        public Properties properties { get; set; }
+        public List<Context> context { get; set; }
+    }
+
     /// <summary>
     /// Property names are lowercase so they bind directly to the fields of the Mapbox forward
     /// geocode JSON response.
