@@ -42,6 +42,21 @@ namespace SELRODEX.Tests
         }
 
         [Fact]
+        public void TripSummaryNamesLinesTransferAndMinutes()
+        {
+            var path = Metro.CalculateMetroPath(Station("A15"), Station("D08"));
+
+            var plain = path.PathSummary(false);
+            var html = path.PathSummary();
+
+            Assert.StartsWith("Take the Red line toward Glenmont from Shady Grove to Metro Center. Transfer: take the ", plain);
+            Assert.Contains("Blue line toward Largo Town Center", plain);
+            Assert.EndsWith(" from Metro Center to Stadium-Armory. Total time: 53 minutes, 1 transfer(s).", plain);
+            Assert.StartsWith("Take the <b>Red</b> line toward <b>Glenmont</b> from <b>Shady Grove</b> to <b>Metro Center</b>. Transfer: take the ", html);
+            Assert.EndsWith(" from <b>Metro Center</b> to <b>Stadium-Armory</b>. Total time: 53 minutes, 1 transfer(s).", html);
+        }
+
+        [Fact]
         public void TripOnOneLineHasOneStepAndNoTransferTime()
         {
             var path = Metro.CalculateMetroPath(Station("A14"), Station("A15"));

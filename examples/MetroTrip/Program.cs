@@ -33,6 +33,7 @@ namespace MetroTrip
                 Console.WriteLine("{0}{1} to {2}: {3}", step.IsTransfer ? "Transfer, " : "", step.FromStation.Name, step.ToStation.Name, lines);
             }
             Console.WriteLine("Total: {0} minutes, {1} transfer(s)", path.TotalTimeSecs / 60, path.Transfers);
+            Console.WriteLine(path.PathSummary(false));
             return 0;
         }
     }

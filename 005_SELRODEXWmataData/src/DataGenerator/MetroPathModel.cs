@@ -13,7 +13,14 @@ namespace SELRODEX.Wmata.Data.DataGenerator
         public String PathSummary(bool useHtml = true)
         {
             string summary = "";
-
+            Func<string, string> mark = text => useHtml ? "<b>" + text + "</b>" : text;
+            foreach (var step in Steps)
+            {
+                var lines = string.Join(" or ", step.LineDirections.Select(l => mark(l.Line.ToString()) + " line toward " + mark(l.Direction.Name)));
+                summary += string.Format("{0} the {1} from {2} to {3}. ", step.IsTransfer ? "Transfer: take" : "Take", lines,
+                    mark(step.FromStation.Name), mark(step.ToStation.Name));
+            }
+            summary += string.Format("Total time: {0} minutes, {1} transfer(s).", TotalTimeSecs / 60, Transfers);
             return summary;
         }
 
