@@ -1,6 +1,7 @@
 using System;
 using Android.Content;
 using Android.Runtime;
+using Calrario.Materialdatetimepicker.Time;
 using FR.Velsavo.Android.Smoothprogressbar;
 
 namespace AndroidBindings
@@ -14,6 +15,13 @@ namespace AndroidBindings
         {
         }
 
+        private sealed class TimeListener : Java.Lang.Object, TimePickerDialog.IOnTimeSetListener
+        {
+            public void OnTimeSet(RadialPickerLayout p0, int p1, int p2)
+            {
+            }
+        }
+
         public static void Main()
         {
             var context = new ExampleContext();
@@ -25,6 +33,12 @@ namespace AndroidBindings
             bar.SetSmoothProgressDrawableMirrorMode(true);
             bar.ProgressiveStart();
             bar.ProgressiveStop();
+
+            // On the stand-in the Java side is played here: Java's newInstance hands back a new dialog.
+            var dialogClass = JNIEnv.FindClass("com/calrario/materialdatetimepicker/time/TimePickerDialog");
+            JNIEnv.SetResult(dialogClass, "newInstance", JNIEnv.StartCreateInstance(dialogClass, IntPtr.Zero, new JValue[0]));
+            var picker = TimePickerDialog.NewInstance(new TimeListener(), 8, 30, false);
+            picker.SetStartTime(9, 15);
 
             foreach (var call in JNIEnv.Calls)
             {

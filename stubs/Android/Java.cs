@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace Java.Lang
@@ -71,8 +72,16 @@ namespace Java.Lang
                 var invoker = register != null && !string.IsNullOrEmpty(register.Connector) ? register.Connector.Replace('/', '+') : type.FullName + "Invoker";
                 type = type.Assembly.GetType(invoker, true);
             }
-            return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-                new object[] { handle, transfer }, null);
+            try
+            {
+                return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+                    new object[] { handle, transfer }, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
         }
 
         public void Dispose()
@@ -85,3 +94,79 @@ namespace Java.Lang
         }
     }
 }
+
+namespace Java.Lang
+{
+    [Register("java/lang/CharSequence", "", "")]
+    public interface ICharSequence : IJavaObject
+    {
+    }
+
+    /// <summary>
+    /// A java.lang.Integer; its value is kept with its handle.
+    /// </summary>
+    [Register("java/lang/Integer", DoNotGenerateAcw = true)]
+    public sealed class Integer : Object
+    {
+        public Integer(int value)
+            : base(JNIEnv.NewHandle(JNIEnv.FindClass("java/lang/Integer"), value), JniHandleOwnership.TransferLocalRef)
+        {
+        }
+
+        public int IntValue()
+        {
+            return (int)JNIEnv.Content(Handle);
+        }
+    }
+}
+
+namespace Java.Util
+{
+    [Register("java/util/Calendar", DoNotGenerateAcw = true)]
+    public class Calendar : Java.Lang.Object
+    {
+        protected Calendar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}
+
+namespace Java.Interop
+{
+    /// <summary>
+    /// Joins a C# event to a Java listener: one implementor object per event source, set as the
+    /// listener with the first handler and unset with the last.
+    /// </summary>
+    public static class EventHelper
+    {
+        public static void AddEventHandler<TInterface, TImplementor>(ref WeakReference implementor, Func<TImplementor> creator,
+            Action<TInterface> setListener, Action<TImplementor> add)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            var current = implementor == null ? null : implementor.Target as TImplementor;
+            if (current == null)
+            {
+                current = creator();
+                implementor = new WeakReference(current, true);
+                setListener(current);
+            }
+            add(current);
+        }
+
+        public static void RemoveEventHandler<TInterface, TImplementor>(ref WeakReference implementor, Func<TImplementor, bool> empty,
+            Action<TInterface> unsetListener, Action<TImplementor> remove)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            var current = implementor == null ? null : implementor.Target as TImplementor;
+            if (current == null)
+                return;
+            remove(current);
+            if (empty(current))
+            {
+                unsetListener(current);
+                implementor = null;
+            }
+        }
+    }
+}
+

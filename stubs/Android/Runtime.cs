@@ -37,6 +37,11 @@ namespace Android.Runtime
         public bool DoNotGenerateAcw { get; set; }
     }
 
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+    public sealed class GeneratedEnumAttribute : Attribute
+    {
+    }
+
     public interface IJavaObject : IDisposable
     {
         IntPtr Handle { get; }
@@ -122,6 +127,7 @@ namespace Android.Runtime
         private static readonly Dictionary<IntPtr, IntPtr> classes = new Dictionary<IntPtr, IntPtr>();
         private static readonly Dictionary<(IntPtr, IntPtr), object> fields = new Dictionary<(IntPtr, IntPtr), object>();
         private static readonly Dictionary<IntPtr, object> contents = new Dictionary<IntPtr, object>();
+        private static readonly Dictionary<(IntPtr, string), object> results = new Dictionary<(IntPtr, string), object>();
         private static readonly List<JniCall> calls = new List<JniCall>();
 
         /// <summary>
@@ -251,7 +257,31 @@ namespace Android.Runtime
             Log(kind, target, member.Name, member.Signature, args);
         }
 
+        /// <summary>
+        /// Sets what the Java side answers when target's method of that name is called (for a
+        /// static method, target is the class); a method with no answer returns its type's default.
+        /// </summary>
+        public static void SetResult(IntPtr target, string methodName, object value)
+        {
+            lock (gate)
+                results[(target, methodName)] = value;
+        }
+
+        private static T Call<T>(string kind, IntPtr target, IntPtr methodId, JValue* args)
+        {
+            Log(kind, target, methodId, args);
+            object result;
+            lock (gate)
+                results.TryGetValue((target, members[methodId].Name), out result);
+            return result == null ? default(T) : (T)result;
+        }
+
         public static IntPtr StartCreateInstance(IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters)
+        {
+            return NewHandle(jniClass, null);
+        }
+
+        public static IntPtr StartCreateInstance(IntPtr jniClass, IntPtr constructorId, params JValue[] constructorParameters)
         {
             return NewHandle(jniClass, null);
         }
@@ -261,9 +291,25 @@ namespace Android.Runtime
             return NewHandle(FindClass(GetJniName(type)), null);
         }
 
+        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters)
+        {
+            return NewHandle(FindClass(GetJniName(type)), null);
+        }
+
+        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
+        {
+            return NewHandle(FindClass(jniClassName), null);
+        }
+
         public static void FinishCreateInstance(IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters)
         {
             Log("new", instance, constructorId, constructorParameters);
+        }
+
+        public static void FinishCreateInstance(IntPtr instance, IntPtr jniClass, IntPtr constructorId, params JValue[] constructorParameters)
+        {
+            fixed (JValue* args = constructorParameters)
+                Log("new", instance, constructorId, args);
         }
 
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
@@ -271,24 +317,208 @@ namespace Android.Runtime
             Log("new", instance, "<init>", jniCtorSignature, constructorParameters);
         }
 
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod)
+        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
         {
-            Log("virtual", jobject, jmethod, null);
+            fixed (JValue* args = constructorParameters)
+                Log("new", instance, "<init>", jniCtorSignature, args);
         }
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
         {
-            Log("virtual", jobject, jmethod, parms);
+            Call<object>("virtual", jobject, jmethod, parms);
         }
 
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod)
+        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
         {
-            Log("nonvirtual", jobject, jmethod, null);
+            fixed (JValue* args = parms)
+                Call<object>("virtual", jobject, jmethod, args);
         }
 
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
         {
-            Log("nonvirtual", jobject, jmethod, parms);
+            Call<object>("nonvirtual", jobject, jmethod, parms);
+        }
+
+        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                Call<object>("nonvirtual", jobject, jmethod, args);
+        }
+
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
+        {
+            return Call<int>("virtual", jobject, jmethod, parms);
+        }
+
+        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                return Call<int>("virtual", jobject, jmethod, args);
+        }
+
+        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+        {
+            return Call<int>("nonvirtual", jobject, jmethod, parms);
+        }
+
+        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                return Call<int>("nonvirtual", jobject, jmethod, args);
+        }
+
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
+        {
+            return Call<bool>("virtual", jobject, jmethod, parms);
+        }
+
+        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                return Call<bool>("virtual", jobject, jmethod, args);
+        }
+
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+        {
+            return Call<bool>("nonvirtual", jobject, jmethod, parms);
+        }
+
+        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                return Call<bool>("nonvirtual", jobject, jmethod, args);
+        }
+
+        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
+        {
+            return Call<long>("virtual", jobject, jmethod, parms);
+        }
+
+        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+        {
+            return Call<long>("nonvirtual", jobject, jmethod, parms);
+        }
+
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
+        {
+            return Call<IntPtr>("virtual", jobject, jmethod, parms);
+        }
+
+        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                return Call<IntPtr>("virtual", jobject, jmethod, args);
+        }
+
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
+        {
+            return Call<IntPtr>("nonvirtual", jobject, jmethod, parms);
+        }
+
+        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                return Call<IntPtr>("nonvirtual", jobject, jmethod, args);
+        }
+
+        public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
+        {
+            fixed (JValue* args = parms)
+                return Call<IntPtr>("static", jclass, jmethod, args);
+        }
+
+        private static void Store(IntPtr owner, IntPtr fieldId, object value)
+        {
+            lock (gate)
+                fields[(owner, fieldId)] = value;
+        }
+
+        private static T Load<T>(IntPtr owner, IntPtr fieldId)
+        {
+            object value;
+            lock (gate)
+                fields.TryGetValue((owner, fieldId), out value);
+            return value == null ? default(T) : (T)value;
+        }
+
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, int val)
+        {
+            Store(jobject, jfieldID, val);
+        }
+
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val)
+        {
+            Store(jobject, jfieldID, val);
+        }
+
+        public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr val)
+        {
+            Store(jobject, jfieldID, val);
+        }
+
+        public static int GetIntField(IntPtr jobject, IntPtr jfieldID)
+        {
+            return Load<int>(jobject, jfieldID);
+        }
+
+        public static bool GetBooleanField(IntPtr jobject, IntPtr jfieldID)
+        {
+            return Load<bool>(jobject, jfieldID);
+        }
+
+        public static IntPtr GetObjectField(IntPtr jobject, IntPtr jfieldID)
+        {
+            return Load<IntPtr>(jobject, jfieldID);
+        }
+
+        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, int val)
+        {
+            Store(jclass, jfieldID, val);
+        }
+
+        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, float val)
+        {
+            Store(jclass, jfieldID, val);
+        }
+
+        public static int GetStaticIntField(IntPtr jclass, IntPtr jfieldID)
+        {
+            return Load<int>(jclass, jfieldID);
+        }
+
+        public static float GetStaticFloatField(IntPtr jclass, IntPtr jfieldID)
+        {
+            return Load<float>(jclass, jfieldID);
+        }
+
+        public static IntPtr ToLocalJniHandle(IJavaObject value)
+        {
+            return value == null ? IntPtr.Zero : value.Handle;
+        }
+
+        public static IntPtr GetObjectClass(IntPtr jobject)
+        {
+            lock (gate)
+                return classes[jobject];
+        }
+
+        public static bool IsInstanceOf(IntPtr jobject, IntPtr jclass)
+        {
+            return GetObjectClass(jobject) == jclass;
+        }
+
+        public static string GetClassNameFromInstance(IntPtr jobject)
+        {
+            return NameOf(GetObjectClass(jobject)).Replace('/', '.');
+        }
+
+        public static IntPtr NewGlobalRef(IntPtr jobject)
+        {
+            return jobject;
+        }
+
+        public static void DeleteGlobalRef(IntPtr jobject)
+        {
         }
 
         public static IntPtr NewArray(int[] array)
@@ -314,6 +544,46 @@ namespace Android.Runtime
 
         public static void DeleteLocalRef(IntPtr jobject)
         {
+        }
+    }
+
+    public static class CharSequence
+    {
+        public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value)
+        {
+            return JNIEnv.ToLocalJniHandle(value);
+        }
+    }
+
+    /// <summary>
+    /// A java.util.ArrayList: the Java list is the stored managed list itself.
+    /// </summary>
+    public static class JavaList<T>
+    {
+        public static IntPtr ToLocalJniHandle(IList<T> items)
+        {
+            return items == null ? IntPtr.Zero : JNIEnv.NewHandle(JNIEnv.FindClass("java/util/ArrayList"), new List<T>(items));
+        }
+
+        public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return (IList<T>)JNIEnv.Content(handle);
+        }
+    }
+
+    /// <summary>
+    /// A java.util.HashMap: the Java map is the stored managed dictionary itself.
+    /// </summary>
+    public static class JavaDictionary<K, V>
+    {
+        public static IntPtr ToLocalJniHandle(IDictionary<K, V> items)
+        {
+            return items == null ? IntPtr.Zero : JNIEnv.NewHandle(JNIEnv.FindClass("java/util/HashMap"), new Dictionary<K, V>(items));
+        }
+
+        public static IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
+        {
+            return (IDictionary<K, V>)JNIEnv.Content(handle);
         }
     }
 }

@@ -3,21 +3,13 @@ using System.Linq;
 using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Runtime;
-using Android.Util;
 using Android.Views.Animations;
 using FR.Velsavo.Android.Smoothprogressbar;
 using Xunit;
+using static SELRODEX.Tests.Android.JavaSide;
 
 namespace SELRODEX.Tests.Android
 {
-    public class AppContext : Context
-    {
-    }
-
-    public class AppAttributes : Java.Lang.Object, IAttributeSet
-    {
-    }
-
     public class SmoothProgressBarTests
     {
         private class Linear : Java.Lang.Object, IInterpolator
@@ -41,16 +33,6 @@ namespace SELRODEX.Tests.Android
                 StyleApplied = style;
                 base.ApplyStyle(style);
             }
-        }
-
-        private static string[] CallsOn(Java.Lang.Object target)
-        {
-            return JNIEnv.Calls.Where(c => c.Target == target.Handle).Select(c => c.ToString()).ToArray();
-        }
-
-        private static string Ref(Java.Lang.Object value)
-        {
-            return "#" + value.Handle.ToInt64();
         }
 
         [Fact]
@@ -141,9 +123,8 @@ namespace SELRODEX.Tests.Android
         public void JavaCallsReachTheAppsOverride()
         {
             var bar = new AppProgressBar(new AppContext());
-            var handler = typeof(SmoothProgressBar).GetMethod("GetApplyStyle_IHandler", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
 
-            ((Action<IntPtr, IntPtr, int>)handler.Invoke(null, null))(IntPtr.Zero, bar.Handle, 9);
+            Call(typeof(SmoothProgressBar), "GetApplyStyle_IHandler", bar.Handle, 9);
 
             Assert.Equal(9, bar.StyleApplied);
             Assert.Equal("nonvirtual applyStyle(9)", CallsOn(bar).Last());
