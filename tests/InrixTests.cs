@@ -185,6 +185,8 @@ namespace SELRODEX.Tests
 
             Assert.Equal((38.89, -76.97), (box.SouthEast.Lat, box.SouthEast.Lon));
             Assert.Equal((39.12, -77.16), (box.NorthWest.Lat, box.NorthWest.Lon));
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            Assert.Equal(38.89, FindRoute().Trip.Route.BoundingBox.ToCommon().SouthEast.Lat);
             Assert.Throws<IndexOutOfRangeException>(() => new BoundingBox { Corner1 = "38.9", Corner2 = "39,-77" }.ToCommon());
         }
     }

@@ -65,6 +65,7 @@ namespace SELRODEX.Tests
             Assert.Equal(0, path.Transfers);
             Assert.Equal(264, path.TotalTimeSecs);
             Assert.Equal("Shady Grove", step.LineDirections.Single().Direction.Name);
+            Assert.Equal(258, Metro.CalculateMetroPath(Station("C07"), Station("F03")).TotalTimeSecs);
         }
 
         [Fact]

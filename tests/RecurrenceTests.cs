@@ -42,6 +42,14 @@ namespace SELRODEX.Tests
         }
 
         [Fact]
+        public void WeeklyEveningNamesTheLocalDay()
+        {
+            var rule = Utils.SimpleRecurrancePatternGen(RecurranceLength.Weekly, new List<Days> { Days.Monday }, new DateTime(2025, 1, 7, 1, 0, 0), null);
+
+            Assert.Equal("Every Monday at 8:00 PM ", Utils.RRuleToReadableString(rule, Zone));
+        }
+
+        [Fact]
         public void SeveralDaysAreJoinedIntoOneByDayList()
         {
             var rule = Utils.SimpleRecurrancePatternGen(RecurranceLength.Weekly, new List<Days> { Days.Monday, Days.Friday }, Start, null);

@@ -137,7 +137,14 @@ namespace SELRODEX.Data.Internal
                     case RecurranceLength.Weekly:
                         // Prints the enum name, for example "Every Monday". A weekly rule with no
                         // WKST leaves Days empty, First throws, and the result is an empty string.
-                        frequencyText = "Every " + model.Days.First();
+                        // WKST names the UTC weekday, so it moves by as many days as the local start
+                        // lies from the UTC start, to match the local time shown.
+                        var weekDay = (int)model.Days.First() - (int)Days.Monday;
+                        if (startDate.HasValue)
+                        {
+                            weekDay += (TimeZoneUtils.UtcToLocal(startDate.Value, timezone).Date - startDate.Value.Date).Days + 7;
+                        }
+                        frequencyText = "Every " + (Days)(weekDay % 7 + (int)Days.Monday);
                         break;
                     case RecurranceLength.Monthly:
                         frequencyText = "Every month";

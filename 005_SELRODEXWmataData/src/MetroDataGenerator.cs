@@ -1849,8 +1849,8 @@ namespace SELRODEX.Wmata.Data
             // = 264. Stations with more than two neighbours are transfer stations or points where
             // lines split, such as index 14 with four neighbours. A station with no key here
             // throws KeyNotFoundException when FindPath enumerates it; inside FindPath's try block
-            // that branch just yields no path. The 0-second entries between indices 42 and 34 make
-            // that hop free in route totals.
+            // that branch just yields no path. The Yellow line hop between indices 42 and 34 takes
+            // 258 seconds, its 2.0 miles at the median pace of the other links.
             stationLookupDictionary = new Dictionary<WmataMetroStation, Dictionary<WmataMetroStation, int>>
                 {
                     {
@@ -2414,7 +2414,7 @@ namespace SELRODEX.Wmata.Data
                                     Stations [ 68 ], 102
                                 },
                                 {
-                                    Stations [ 34 ], 0
+                                    Stations [ 34 ], 258
                                 },
                             }
                     },
@@ -2651,7 +2651,7 @@ namespace SELRODEX.Wmata.Data
                                     Stations [ 35 ], 168
                                 },
                                 {
-                                    Stations [ 42 ], 0
+                                    Stations [ 42 ], 258
                                 },
                             }
                     },

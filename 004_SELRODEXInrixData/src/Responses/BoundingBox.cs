@@ -1,5 +1,6 @@
 using CommonUtils;
 using System;
+using System.Globalization;
 using System.Xml.Serialization;
 
 namespace SELRODEX.Inrix.Data.Responses
@@ -28,9 +29,10 @@ namespace SELRODEX.Inrix.Data.Responses
             var startCoords = Corner1.Split(',');
             var appendCoords = Corner2.Split(',');
 
-            // Parses with the current culture, so a decimal-comma locale misreads "47.6".
-            var southEast = new SELRODEX.Common.CommonPoint(double.Parse(startCoords[0]), double.Parse(startCoords[1]));
-            var northWest = new SELRODEX.Common.CommonPoint(double.Parse(appendCoords[0]), double.Parse(appendCoords[1]));
+            // Corners always use a decimal point, such as "47.6", so they parse with the invariant
+            // culture.
+            var southEast = new SELRODEX.Common.CommonPoint(double.Parse(startCoords[0], CultureInfo.InvariantCulture), double.Parse(startCoords[1], CultureInfo.InvariantCulture));
+            var northWest = new SELRODEX.Common.CommonPoint(double.Parse(appendCoords[0], CultureInfo.InvariantCulture), double.Parse(appendCoords[1], CultureInfo.InvariantCulture));
 
             return new CommonUtils.BoundingBox
             {
