@@ -47,7 +47,7 @@ namespace SELRODEX.Wmata.Data
             // Each GenerateLine call returns a new WmataMetroLine object. The rest of the class
             // compares lines by LineEnum, never by reference, so these objects need not be the
             // ones in GenerateLineList.
-            var AddLine = GenerateLine(WmataMetroLineEnum.Red);
+            var redLine = GenerateLine(WmataMetroLineEnum.Red);
             var orangeLine = GenerateLine(WmataMetroLineEnum.Orange);
             var greenLine = GenerateLine(WmataMetroLineEnum.Green);
             var yellowLine = GenerateLine(WmataMetroLineEnum.Yellow);
@@ -79,7 +79,7 @@ namespace SELRODEX.Wmata.Data
                                     // Codes are looked up in upper case by CodeToStation, so they
                                     // are kept in upper case here.
                                     StationCode = "A15",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 0,
                                 },
                             },
@@ -94,7 +94,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A14",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 1,
                                 },
                             },
@@ -109,7 +109,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A13",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 2,
                                 },
                             },
@@ -124,7 +124,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A12",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 3,
                                 },
                             },
@@ -139,7 +139,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A11",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 4,
                                 },
                             },
@@ -154,7 +154,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A10",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 5,
                                 },
                             },
@@ -169,7 +169,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A09",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 6,
                                 },
                             },
@@ -184,7 +184,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A08",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 7,
                                 },
                             },
@@ -199,7 +199,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A07",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 8,
                                 },
                             },
@@ -214,7 +214,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A06",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 9,
                                 },
                             },
@@ -229,7 +229,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A05",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 10,
                                 },
                             },
@@ -244,7 +244,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A04",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 11,
                                 },
                             },
@@ -259,7 +259,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A03",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 12,
                                 },
                             },
@@ -274,7 +274,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "A02",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 13,
                                 },
                             },
@@ -293,7 +293,7 @@ namespace SELRODEX.Wmata.Data
                                     // to this station's ID. The Order differs per line because
                                     // each line counts from its own terminus.
                                     StationCode = "A01",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 14,
                                 },
                                 new WmataMetroStationLine
@@ -329,7 +329,7 @@ namespace SELRODEX.Wmata.Data
                                     // along the shared section. On that section one sequence gives
                                     // the position for both lines.
                                     StationCode = "B01",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 15,
                                 },
                                 new WmataMetroStationLine
@@ -356,7 +356,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B02",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 16,
                                 },
                             },
@@ -371,7 +371,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B03",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 17,
                                 },
                             },
@@ -386,7 +386,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B35",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 18,
                                 },
                             },
@@ -401,7 +401,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B04",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 19,
                                 },
                             },
@@ -416,7 +416,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B05",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 20,
                                 },
                             },
@@ -434,7 +434,7 @@ namespace SELRODEX.Wmata.Data
                                     // Order values place this station 21 stops from the Red
                                     // terminus and 16 from the Green/Yellow one.
                                     StationCode = "B06",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 21,
                                 },
                                 new WmataMetroStationLine
@@ -461,7 +461,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B07",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 22,
                                 },
                             },
@@ -476,7 +476,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B08",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 23,
                                 },
                             },
@@ -491,7 +491,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B09",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 24,
                                 },
                             },
@@ -506,7 +506,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B10",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 25,
                                 },
                             },
@@ -521,7 +521,7 @@ namespace SELRODEX.Wmata.Data
                                 new WmataMetroStationLine
                                 {
                                     StationCode = "B11",
-                                        StationLine = AddLine,
+                                        StationLine = redLine,
                                         Order = 26,
                                 },
                             },
@@ -3080,13 +3080,13 @@ namespace SELRODEX.Wmata.Data
                 // The arguments go in as (goal, current, previous), so the start station is
                 // current and previous is null. A null previous makes FindPath count the first
                 // step as same-line and add no hop time.
-                var pathPath = FindPath(toStation, fromStation, null, s.StationLine.LineEnum, path);
-                if (pathPath != null)
+                var linePath = FindPath(toStation, fromStation, null, s.StationLine.LineEnum, path);
+                if (linePath != null)
                 {
                     if (shortestPath == null)
-                        shortestPath = pathPath;
-                    else if (pathPath.TotalTime < shortestPath.TotalTime)
-                        shortestPath = pathPath;
+                        shortestPath = linePath;
+                    else if (linePath.TotalTime < shortestPath.TotalTime)
+                        shortestPath = linePath;
                 }
             }
             // This is also reached when fromStation equals toStation. FindPath returns null for a

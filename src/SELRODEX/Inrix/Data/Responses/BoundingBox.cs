@@ -26,13 +26,13 @@ namespace SELRODEX.Inrix.Data.Responses
         public CommonUtils.BoundingBox ToCommon()
         {
             // Throws if a corner attribute is missing or has fewer than two parts.
-            var startCoords = Corner1.Split(',');
-            var appendCoords = Corner2.Split(',');
+            var corner1Coords = Corner1.Split(',');
+            var corner2Coords = Corner2.Split(',');
 
             // Corners always use a decimal point, such as "47.6", so they parse with the invariant
             // culture.
-            var southEast = new SELRODEX.Common.CommonPoint(double.Parse(startCoords[0], CultureInfo.InvariantCulture), double.Parse(startCoords[1], CultureInfo.InvariantCulture));
-            var northWest = new SELRODEX.Common.CommonPoint(double.Parse(appendCoords[0], CultureInfo.InvariantCulture), double.Parse(appendCoords[1], CultureInfo.InvariantCulture));
+            var southEast = new SELRODEX.Common.CommonPoint(double.Parse(corner1Coords[0], CultureInfo.InvariantCulture), double.Parse(corner1Coords[1], CultureInfo.InvariantCulture));
+            var northWest = new SELRODEX.Common.CommonPoint(double.Parse(corner2Coords[0], CultureInfo.InvariantCulture), double.Parse(corner2Coords[1], CultureInfo.InvariantCulture));
 
             return new CommonUtils.BoundingBox
             {
