@@ -139,12 +139,12 @@ namespace SELRODEX.Data.Internal
                         // WKST leaves Days empty, First throws, and the result is an empty string.
                         // WKST names the UTC weekday, so it moves by as many days as the local start
                         // lies from the UTC start, to match the local time shown.
-                        var weekDay = (int)model.Days.First() - (int)Days.Monday;
+                        var weekDay = model.Days.First() - Days.Monday;
                         if (startDate.HasValue)
                         {
                             weekDay += (TimeZoneUtils.UtcToLocal(startDate.Value, timezone).Date - startDate.Value.Date).Days + 7;
                         }
-                        frequencyText = "Every " + (Days)(weekDay % 7 + (int)Days.Monday);
+                        frequencyText = "Every " + (Days.Monday + weekDay % 7);
                         break;
                     case RecurranceLength.Monthly:
                         frequencyText = "Every month";

@@ -87,7 +87,7 @@ namespace SELRODEX.Data.Mapping
         {
             // A zero currentTimeMins gives Infinity (NotCongested) or NaN when both are zero, and
             // NaN falls through every test to ExtremelyCongested.
-            var percent = (double)idealTimeMins / (double)currentTimeMins;
+            var percent = (double)idealTimeMins / currentTimeMins;
             // Thresholds are tested from highest down, so each band is the range above its own
             // limit and up to the previous one.
             if (percent > 0.91) {
